@@ -1,0 +1,16 @@
+namespace ALVIRIO.WebServices.SoftwareServices;
+
+internal static class __CheckForUpdatesAPI_KA_00000_00001
+{
+	/// <summary>
+	/// Sets bits of the array entry derived from the seed
+	/// </summary>
+	public static void PopulateByteInArray(byte[] input, int seed1)
+	{
+		// All three lines hit one index and only OR bits in. An out-of-range index throws
+		// IndexOutOfRangeException.
+		input[__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565013)] |= (byte)__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565014);
+		input[__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565013)] |= (byte)__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565020);
+		input[__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565013)] |= (byte)__CheckForUpdatesAPI_KA_00000_00001_b.CalcKey(seed1, 1354565044);
+	}
+}

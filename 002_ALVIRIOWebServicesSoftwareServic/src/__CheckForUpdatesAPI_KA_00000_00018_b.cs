@@ -1,0 +1,15 @@
+namespace ALVIRIO.WebServices.SoftwareServices;
+
+/// <summary>
+/// XOR of both seeds and a constant. Swapping the two seeds gives the same result.
+/// </summary>
+internal static class __CheckForUpdatesAPI_KA_00000_00018_b
+{
+	/// <summary>
+	/// Combines both seeds with this class's constant
+	/// </summary>
+	public static int CalcKey(int seed1, int seed2)
+	{
+		return seed1 ^ seed2 ^ 55451903;
+	}
+}
