@@ -2,18 +2,6 @@ using System;
 
 namespace ALVIRIO.OBD.Common.Diagnostics
 {
-    [Flags]
-    public enum DTCFlags : byte
-    {
-        Current = 1,
-        Old = 2,
-        Pending = 4,
-        History = 8,
-        SES = 16,
-        Permanent = 32,
-        Immature = 64,
-    }
-
     public static class DTCFlagsExtensions
     {
         /// <summary>

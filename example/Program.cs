@@ -1,0 +1,3 @@
+using ALVIRIO.OBD.Common;
+
+Console.WriteLine("OBDBus CAN|ISO: " + (OBDBus.CAN | OBDBus.ISO).GetDescription());
