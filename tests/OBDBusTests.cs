@@ -12,5 +12,25 @@ public class OBDBusTests
 
         Assert.Equal(expected, (OBDBus.CAN | OBDBus.VPW).GetDescription());
         Assert.Equal(expected, ((int)(OBDBus.CAN | OBDBus.VPW)).GetDescription());
+        Assert.Equal(TheStringTable.GetString(598373288), OBDBus.None.GetDescription());
+        Assert.Equal(TheStringTable.GetString(689094132), ((OBDBus)0x0004).GetDescription());
+    }
+
+    [Theory]
+    [InlineData(OBDBus.CAN_SW, true, false)]
+    [InlineData(OBDBus.CAN_3_11 | OBDBus.UART_3_11, true, true)]
+    [InlineData(OBDBus.TRN_B2, false, true)]
+    [InlineData(OBDBus.VPW | OBDBus.PWM, false, false)]
+    public void IsCANAndIsSerialLookAtTheirOwnFlags(OBDBus bus, bool isCAN, bool isSerial)
+    {
+        Assert.Equal(isCAN, bus.IsCAN());
+        Assert.Equal(isSerial, bus.IsSerial());
+    }
+
+    [Fact]
+    public void ConnectorDescriptionFallsBackForUnlistedConnectors()
+    {
+        Assert.Equal(TheStringTable.GetString(1080432179), OBDDiagnosticConnector.J1962.GetDescription());
+        Assert.Equal(TheStringTable.GetString(1578654413), OBDDiagnosticConnector.GM_Bench.GetDescription());
     }
 }

@@ -59,9 +59,9 @@ namespace ALVIRIO.OBD.Common.Diagnostics
 
 		private static String ConvertIntCodeToStringCode(int code)
 		{
-			// P is a literal here and the zeros pad to at least four digits, e.g. 123 becomes
-			// "P0123" and 12345 stays five digits.
-			return code.ToString("P0000");
+			// The quoted P is a literal and the zeros pad to at least four digits, e.g. 123
+			// becomes "P0123" and 12345 stays five digits.
+			return code.ToString("'P'0000");
 		}
 
 		/// <summary>
