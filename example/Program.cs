@@ -3,6 +3,8 @@ using ALVIRIO.Common.Controllers;
 using ALVIRIO.OBD.Common;
 using ALVIRIO.OBD.Common.Diagnostics;
 using ALVIRIO.OBD.Common.SecurityWrappers;
+using ALVIRIO.WebServices.Common.api;
+using ALVIRIO.WebServices.SoftwareServices;
 
 // Text from the hidden string table prints as placeholders (~ and the id in hex).
 var bus = OBDBus.CAN | OBDBus.ISO;
@@ -56,3 +58,6 @@ Console.Write(frame);
 
 Console.WriteLine(new MonitorStatus(new byte[] { 0x83, 0x07, 0x65, 0x00 }));
 Console.WriteLine($"PID 0x0D: {StandardParameters.GetParameterName(0x0D)} = {StandardParameters.GetValue(0x0D, new byte[] { 88 })}; short data gives null: {StandardParameters.GetValue(0x0C, new byte[] { 1 }) == null}");
+
+var keyResult = new GetKeyFromSeedAPIResult((APIResponseCode)1, new byte[] { 0xAB, 0xCD });
+Console.WriteLine($"Key result: code {(int)keyResult.ResponseCode}, key {BitConverter.ToString(keyResult.Key!)}; update check: code {(int)new CheckForUpdatesAPIResult((APIResponseCode)2).ResponseCode}");

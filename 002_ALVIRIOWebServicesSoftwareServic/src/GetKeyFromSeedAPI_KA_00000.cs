@@ -1,6 +1,3 @@
-using ALVIRIO.WebServices.Common.API;
-using ALVIRIO.WebServices.Common.Data;
-using ALVIRIO.WebServices.Common.Cryptographics;
 namespace ALVIRIO.WebServices.SoftwareServices
 {
     /// <summary>

@@ -1,0 +1,81 @@
+// STAND-IN: the decoder pieces that the hidden RetrieveVehicleCodingAPI tables call. They are not in this
+// repository; these stand-ins decode nothing: every member throws NotSupportedException.
+namespace ALVIRIO.WebServices.SoftwareServices
+{
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00000_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00002_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00003_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00006_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00007_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00008_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00011_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00012_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00013_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00015_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00016_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00017_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00018_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00019_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00022_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00023_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00026_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00027_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+    internal static class __RetrieveVehicleCodingAPI_KA_00000_00031_b
+    {
+        public static int CalcKey(int seed1, int seed2) => throw new NotSupportedException();
+    }
+}
