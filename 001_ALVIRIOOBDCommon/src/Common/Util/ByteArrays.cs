@@ -10,9 +10,9 @@ namespace ALVIRIO.Common.Util
         /// </summary>
         public static string ByteArrayToHex(byte[]? data, bool spaced)
         {
-            var result = new StringBuilder();
             if (data == null)
                 return string.Empty;
+            var result = new StringBuilder();
             foreach (var b in data)
             {
                 if (spaced && result.Length > 0)
