@@ -22,6 +22,7 @@ public class StandardParametersTests
     [InlineData(0x54, new byte[] { 0x00, 0x00 }, "-32767 kPa")]
     [InlineData(0x5D, new byte[] { 0x69, 0x00 }, "0 °")]
     [InlineData(0x30, new byte[] { 0x05 }, "5")]
+    [InlineData(0x44, new byte[] { 0xC0, 0x00 }, "1.5")]
     public void GetValueScalesTheRawBytes(byte id, byte[] data, string expected)
     {
         Assert.Equal(expected, StandardParameters.GetValue(id, data)?.ToString());

@@ -70,7 +70,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
         /// <summary>
         /// Matches on Code only. A code already in the list gets the new flags ORed into its
         /// existing ones and keeps its old description; a new code is appended. Example: Pending
-        /// (4) merged with Current (1) gives 5.
+        /// (4) merged with Current (8) gives 12.
         /// </summary>
         public static void AddOrUpdate(this IList<DTCWithFlags> list, DTCWithFlags value)
         {

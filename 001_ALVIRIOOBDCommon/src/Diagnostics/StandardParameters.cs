@@ -158,7 +158,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
                     case 0x10:
                         // Two bytes in hundredths of a gram per second, e.g. 2550 / 100 = 25.5
                         // g/s.
-                        return new Measure((accessor.GetValue(0, 2) / 100d), Quantities.MassFlowRate.GramPerSecond);
+                        return new Measure((accessor.GetValue(0, 2) / 100), Quantities.MassFlowRate.GramPerSecond);
                     case 0x11:
                         return new Measure((accessor.GetValue(0, 1) / 2.55d), Quantities.Ratio.Percent);
                     case 0x14:

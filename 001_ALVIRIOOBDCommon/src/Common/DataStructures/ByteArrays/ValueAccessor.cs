@@ -1,7 +1,7 @@
 namespace ALVIRIO.Common.DataStructures.ByteArrays
 {
     /// <summary>
-    /// Reads whole numbers out of a byte array, starting at a base offset.
+    /// Reads unsigned big-endian values out of a byte array, starting at a base offset.
     /// </summary>
     public class ValueAccessor
     {
@@ -16,9 +16,10 @@ namespace ALVIRIO.Common.DataStructures.ByteArrays
 
         /// <summary>
         /// Reads length bytes big-endian, from offset past the base offset, as an unsigned whole
-        /// number. Bytes past the end of the array throw IndexOutOfRangeException.
+        /// number returned as a double, so that scalings keep their fractions. Bytes past the end
+        /// of the array throw IndexOutOfRangeException.
         /// </summary>
-        public long GetValue(int offset, int length)
+        public double GetValue(int offset, int length)
         {
             long value = 0;
             for (int i = 0; i < length; i++)
