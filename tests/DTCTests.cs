@@ -26,6 +26,12 @@ public class DTCTests
     }
 
     [Fact]
+    public void BothFCAListsTogetherAreNotPolaris()
+    {
+        Assert.Equal("SAE_J2012_FCA_ZF, SAE_J2012_FCA_CM2xxx", (DTCList.SAE_J2012_FCA_ZF | DTCList.SAE_J2012_FCA_CM2xxx).ToString());
+    }
+
+    [Fact]
     public void ChoosingAnotherListSearchesAgain()
     {
         var dtc = new DTC("P0420", "Catalyst") { DescriptionDecoderList = DTCList.None };

@@ -18,7 +18,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
         SAE_J2012_Nissan = 0x00010,
         SAE_J2012_FCA_ZF = 0x00020,
         SAE_J2012_FCA_CM2xxx = 0x00040,
-        SAE_J2012_Polaris = 0x00060,
+        SAE_J2012_Polaris = 0x00080,
         SAE_J1939 = 0x10000,
         SAE_J1939_Polaris = 0x20000,
         ISO_9141_Honda = 0x40000,

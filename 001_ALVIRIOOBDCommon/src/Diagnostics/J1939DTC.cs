@@ -32,7 +32,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
         public override string ToString(string format, IFormatProvider? formatProvider)
         {
             if (formatProvider != null &&
-                formatProvider.GetFormat(GetType()) is ICustomFormatter formatter)
+                formatProvider.GetFormat(typeof(ICustomFormatter)) is ICustomFormatter formatter)
             {
                 return formatter.Format(format, this, formatProvider);
             }

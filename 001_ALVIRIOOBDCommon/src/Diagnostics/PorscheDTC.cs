@@ -22,8 +22,8 @@ public class PorscheDTC : DTCWithFlags
 
     public override string ToString(string format, IFormatProvider formatProvider)
     {
-        // A caller-supplied formatter for this type takes precedence over every built-in format.
-        var customFormatter = formatProvider?.GetFormat(this.GetType()) as ICustomFormatter;
+        // A caller-supplied custom formatter takes precedence over every built-in format.
+        var customFormatter = formatProvider?.GetFormat(typeof(ICustomFormatter)) as ICustomFormatter;
 
         if (customFormatter != null)
         {

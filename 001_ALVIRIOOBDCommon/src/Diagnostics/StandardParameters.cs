@@ -182,7 +182,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
                     case 0x21:
                         return new Measure(accessor.GetValue(0, 2), Quantities.Length.Kilometer);
                     case 0x22:
-                        return new Measure((accessor.GetValue(0, 2) / 0.1), Quantities.Pressure.Kilopascal);
+                        return new Measure((accessor.GetValue(0, 2) * 0.079), Quantities.Pressure.Kilopascal);
                     case 0x23:
                         return new Measure((accessor.GetValue(0, 2) / 100), Quantities.Pressure.Megapascal);
                     // All of these ids share the plain 0 to 255 onto 0 to 100 percent scaling.
@@ -204,8 +204,8 @@ namespace ALVIRIO.OBD.Common.Diagnostics
                     case 0x31:
                         return new Measure(accessor.GetValue(0, 2), Quantities.Length.Kilometer);
                     case 0x32:
-                        // Two bytes in quarter-kilopascal steps, e.g. 400 / 4 = 100.
-                        return new Measure(accessor.GetValue(0, 2) / 4, Quantities.Pressure.Kilopascal);
+                        // Two signed bytes in quarter-pascal steps, e.g. 400 / 4000 = 0.1 kPa.
+                        return new Measure((short)(ushort)accessor.GetValue(0, 2) / 4000d, Quantities.Pressure.Kilopascal);
                     case 0x33:
                         return new Measure(accessor.GetValue(0, 1), Quantities.Pressure.Kilopascal);
                     case 0x3C:
@@ -239,10 +239,10 @@ namespace ALVIRIO.OBD.Common.Diagnostics
                         return new Measure((accessor.GetValue(0, 2) / 200), Quantities.Pressure.Kilopascal);
                     case 0x54:
                         // Subtracting 32767 centres the unsigned two-byte value on zero, so raw
-                        // 32767 gives 0 and lower values give negative results.
-                        return new Measure(accessor.GetValue(0, 2) - 32767, Quantities.Pressure.Kilopascal);
+                        // 32767 gives 0 and lower values give negative results; the steps are pascals.
+                        return new Measure((accessor.GetValue(0, 2) - 32767) / 1000, Quantities.Pressure.Kilopascal);
                     case 0x59:
-                        return new Measure((accessor.GetValue(0, 2) / 0.1), Quantities.Pressure.PoundPerSquareInch);
+                        return new Measure((accessor.GetValue(0, 2) / 0.1), Quantities.Pressure.Kilopascal);
                     case 0x5A:
                         return new Measure((accessor.GetValue(0, 1) / 2.55d), Quantities.Ratio.Percent);
                     case 0x5B:
@@ -255,7 +255,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
                     case 0x5E:
                         // Two bytes in twentieths of a litre per hour, e.g. 200 / 20 = 10 L/h.
                         return new Measure((accessor.GetValue(0, 2) / 20), Quantities.VolumetricFlowRate.LiterPerHour);
-                    case 0x5F:
+                    case 0x61:
                         // Offset of 125 centres the byte, e.g. raw 125 gives 0 % and raw 0 gives
                         // -125 %.
                         return new Measure((accessor.GetValue(0, 1) - 125), Quantities.Ratio.Percent);

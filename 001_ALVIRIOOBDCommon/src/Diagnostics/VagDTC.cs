@@ -33,7 +33,7 @@ namespace ALVIRIO.OBD.Common.Diagnostics
 			ICustomFormatter formatter;
 			if (formatProvider != null)
 			{
-				formatter = formatProvider.GetFormat(GetType()) as ICustomFormatter;
+				formatter = formatProvider.GetFormat(typeof(ICustomFormatter)) as ICustomFormatter;
 				if (formatter != null)
 					return formatter.Format(format, this, formatProvider);
 			}

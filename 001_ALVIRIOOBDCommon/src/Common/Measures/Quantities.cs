@@ -24,7 +24,6 @@ namespace ALVIRIO.Common.Measures
         {
             public static readonly Unit Kilopascal = new Unit("kPa");
             public static readonly Unit Megapascal = new Unit("MPa");
-            public static readonly Unit PoundPerSquareInch = new Unit("psi");
         }
 
         public static class AngularFrequency
