@@ -59,7 +59,7 @@ namespace ALVIRIO.OBD.Common
         {
             // Uses the strict Equals, which requires both ID and type to match, unlike operator
             // ==.
-            return obj != null && obj is OBDControllerRoute?Equals((OBDControllerRoute)obj):false;
+            return obj is OBDControllerRoute other && Equals(other);
         }
 
         public bool Equals(OBDControllerRoute other)
@@ -158,9 +158,9 @@ namespace ALVIRIO.OBD.Common
 
             // Override checks use operator ==, so a stored route with ID 0 matches any route with
             // the same controller type and ID 0.
-            foreach (var canResponseTOverri in CANResponseToOverrides)
+            foreach (var canResponseToOverride in CANResponseToOverrides)
             {
-                if (canResponseTOverri.Item1 == this.ID && canResponseTOverri.Item2 == route)
+                if (canResponseToOverride.Item1 == this.ID && canResponseToOverride.Item2 == route)
                 { return true; }
             }
 
@@ -347,10 +347,10 @@ namespace ALVIRIO.OBD.Common
 
             // A stored override is returned as it is, keeping its own ControllerType rather than
             // this route's.
-            OBDControllerRoute getCANDestinationOverride;
-            if (CANDestinationOverrides.TryGetValue(this.ID, out getCANDestinationOverride))
+            OBDControllerRoute canDestinationOverride;
+            if (CANDestinationOverrides.TryGetValue(this.ID, out canDestinationOverride))
             {
-                return getCANDestinationOverride;
+                return canDestinationOverride;
             }
 
             if (this.ID == 0x504)

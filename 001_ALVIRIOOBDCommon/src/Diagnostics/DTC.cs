@@ -283,9 +283,9 @@ namespace ALVIRIO.OBD.Common.Diagnostics
             {
                 if (_dtcListPorsche == null)
                 {
-                    System.IO.Stream? stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream(TheStringTable.GetString(1453883423));
+                    Stream? stream = Assembly.GetExecutingAssembly().GetManifestResourceStream(TheStringTable.GetString(1453883423));
                     if (stream != null)
-                        _dtcListPorsche = new System.IO.StreamReader(stream);
+                        _dtcListPorsche = new StreamReader(stream);
                 }
                 dtcStream = _dtcListPorsche;
             }

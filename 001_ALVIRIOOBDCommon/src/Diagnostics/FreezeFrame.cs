@@ -24,15 +24,15 @@ namespace ALVIRIO.OBD.Common.Diagnostics
         {
             string rtn = TheStringTable.GetString(1058918209) + FrameNumber.ToString() + Environment.NewLine;
             rtn += TheStringTable.GetString(842424933) + DTC?.ToString() + Environment.NewLine;
-            foreach (var pairs in PIDs)
+            foreach (var pair in PIDs)
             {
                 // Falls back to the numeric key when the parameter has no name, and to hex bytes
                 // when no decoded value is available.
-                var name = StandardParameters.GetParameterName(pairs.Key);
-                rtn += string.IsNullOrEmpty(name) ? pairs.Key.ToString(TheStringTable.GetString(2093808425)) : name;
+                var name = StandardParameters.GetParameterName(pair.Key);
+                rtn += string.IsNullOrEmpty(name) ? pair.Key.ToString(TheStringTable.GetString(2093808425)) : name;
                 rtn += TheStringTable.GetString(1703524777);
-                var value = StandardParameters.GetValue(pairs.Key, pairs.Value);
-                rtn += value == null ? ByteArrays.ByteArrayToHex(pairs.Value, true) : value.ToString();
+                var value = StandardParameters.GetValue(pair.Key, pair.Value);
+                rtn += value == null ? ByteArrays.ByteArrayToHex(pair.Value, true) : value.ToString();
                 rtn += Environment.NewLine;
             }
             return rtn;

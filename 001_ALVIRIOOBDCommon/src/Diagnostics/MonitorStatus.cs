@@ -222,15 +222,14 @@ public class MonitorStatus
         // A line break is added only when the group has entries, so an empty group adds no blank
         // line.
         if (this.CommonMonitors.Count > 0) output += Environment.NewLine;
-        // Despite its name, this flag is set after the first entry and causes the separator to
-        // precede every later entry.
-        var first = false;
+        // Set after the first entry, so the separator precedes every later entry.
+        var needsSeparator = false;
 
         foreach (KeyValuePair<string, MonitorState> state in this.CommonMonitors)
         {
-            if (first) output += TheStringTable.GetString(808883116);
+            if (needsSeparator) output += TheStringTable.GetString(808883116);
 
-            first = true;
+            needsSeparator = true;
 
             output += state.Key;
 
@@ -241,13 +240,13 @@ public class MonitorStatus
         }
 
         if (this.IgnitionMonitors.Count > 0) output += Environment.NewLine;
-        first = false;
+        needsSeparator = false;
 
         foreach (KeyValuePair<string, MonitorState> state in this.IgnitionMonitors)
         {
-            if (first) output += TheStringTable.GetString(687519807);
+            if (needsSeparator) output += TheStringTable.GetString(687519807);
 
-            first = true;
+            needsSeparator = true;
 
             output += state.Key;
 
